@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace gamegenie_decoder_encoder
@@ -7,13 +8,16 @@ namespace gamegenie_decoder_encoder
     {
         #region Constructor
         /// <summary>
-        /// Shows the product name and version that the build file sets on the assembly.
+        /// Shows the product name and version that the build file sets on this assembly, which is
+        /// not always the entry assembly that Application.ProductName reads.
         /// </summary>
         public AboutBox1()
         {
             InitializeComponent();
-            this.productNameLabel.Text = Application.ProductName;
-            this.versionLabel.Text = "Version " + Application.ProductVersion;
+            Assembly assembly = typeof(AboutBox1).Assembly;
+            this.productNameLabel.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(
+                assembly, typeof(AssemblyProductAttribute))).Product;
+            this.versionLabel.Text = "Version " + assembly.GetName().Version;
         }
         #endregion
 
