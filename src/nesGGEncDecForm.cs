@@ -84,7 +84,7 @@ namespace gamegenie_decoder_encoder
 		string eigECString = "";
 		string tempECString = "";
 		/// <summary>
-		/// The four bits of the first address digit while its top bit is forced on.
+		/// The four bits of the first address digit whose top bit is set only for an eight-letter code.
 		/// </summary>
 		string highBitString = "";
 		string regBit1String = "";
@@ -1648,10 +1648,12 @@ namespace gamegenie_decoder_encoder
             regBit2String = myNewEncipherArray2[2].ToString();
             regBit3String = myNewEncipherArray2[3].ToString();
 
-            // Forces the top bit of the first address digit, so 0-7 become 8-F and 8-F stay as
-            // they are. Address 0080 therefore encodes the same as 8080. The decoder clears this
-            // bit, so encoding 0080/09 gives PEEAAE, and decoding that gives back $0080.
-            if (highBitString == "0")
+            // The top bit of the first address digit becomes the third letter's eight-letter flag,
+            // so it is cleared for a six-letter code and set for an eight-letter one. Address 0080
+            // therefore encodes the same as 8080. The decoder clears this bit, so encoding 0080/09
+            // gives PEAAAE, and decoding that gives back $0080.
+            highBitString = "0";
+            if (stuffAllLength == 8)
             {
                 highBitString = "1";
             }
@@ -1757,8 +1759,8 @@ namespace gamegenie_decoder_encoder
 
             // Starting at bit 1 and ending with bit 0 rotates the bits left by one, which undoes
             // the decoder's right rotation. Example: address 8080 and replace value 09 give 1001
-            // 0000 1000 1000 0000 0000. After the rotation this is 0010 0001 0001 0000 0000 0001,
-            // which becomes the letters P E E A A E.
+            // 0000 1000 0000 0000 0000. After the rotation this is 0010 0001 0000 0000 0000 0001,
+            // which becomes the letters P E A A A E.
             if (stuffAllLength == 6)
             {
         		firECString = tempSecondBit1 + tempSecondBit2 + tempSecondBit3 + tempSecondBit4;

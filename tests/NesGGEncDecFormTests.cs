@@ -40,12 +40,12 @@ namespace gamegenie_decoder_encoder.Tests
                 driver.Type("addressTextBox", "11d9");
                 driver.Type("replaceValueTextBox", "ad");
                 driver.Menu("encipherToolStripMenuItem");
-                Assert.Equal("SXSOPO", driver.Text("gameGenieCodeTextBox"));
+                Assert.Equal("SXIOPO", driver.Text("gameGenieCodeTextBox"));
             }
         }
 
         [Fact]
-        public void TopBitOfFirstAddressDigitIsForced()
+        public void SixLetterCodeLeavesEightLetterFlagClear()
         {
             using (FormDriver driver = new FormDriver())
             {
@@ -54,7 +54,7 @@ namespace gamegenie_decoder_encoder.Tests
                 {
                     driver.Type("addressTextBox", address);
                     driver.Click("encipherButton");
-                    Assert.Equal("PEEAAE", driver.Text("gameGenieCodeTextBox"));
+                    Assert.Equal("PEAAAE", driver.Text("gameGenieCodeTextBox"));
                 }
             }
         }
@@ -70,7 +70,7 @@ namespace gamegenie_decoder_encoder.Tests
                 driver.Type("compareValueTextBox", "f");
                 string title = driver.MessageTitle(() => driver.Click("encipherButton"));
                 Assert.Equal("Code Input Error", title);
-                Assert.Equal("SXSOPO", driver.Text("gameGenieCodeTextBox"));
+                Assert.Equal("SXIOPO", driver.Text("gameGenieCodeTextBox"));
             }
         }
     }
