@@ -1488,6 +1488,7 @@ namespace gamegenie_decoder_encoder
         {
             AboutBox1 myAbout = new AboutBox1();
             myAbout.ShowDialog();
+            myAbout.Dispose();
         }
         #endregion
 
@@ -1529,6 +1530,11 @@ namespace gamegenie_decoder_encoder
                         validInput = false;
                 }
                 else
+                {
+                    validInput = true;
+                }
+                // Shift turns the top-row digits into symbols, which are not hex digits.
+                if (e.Shift && e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
                 {
                     validInput = true;
                 }
